@@ -8,6 +8,7 @@ namespace CSharp_Numeros_Armstrong
         {
 
             IsArmstrong();
+            Armstrong999();
 
             // Aguarda acao do usuario, para finalizar. 
             Console.ReadLine();

@@ -17,9 +17,13 @@ namespace CSharp_Numeros_Armstrong.Tests
         }
 
         [Fact]
-        public void PrintsTheVerdictOnTheTypedNumber()
+        public void PrintsTheVerdictThenTheListUpTo999()
         {
-            Assert.Contains("O número 153, é um número de Armstrong", Run("153\n\n"));
+            string output = Run("153\n\n");
+            Assert.Contains("O número 153, é um número de Armstrong", output);
+            string list = output.Substring(output.IndexOf("Números de Armstrong entre 1 e 999"));
+            Assert.Equal(new[] { "1", "153", "370", "371", "407" },
+                list.Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)[1..]);
             Assert.Contains("O número 154, NÃO é um número de Armstrong", Run("154\n\n"));
         }
     }
