@@ -17,9 +17,12 @@ namespace CSharp_Numeros_Armstrong
         {
             NumeroArmstrong num = new NumeroArmstrong();
             Console.Write("Informe o número inteiro : ");
-            // Non-numeric or out-of-range input throws FormatException or OverflowException, which
-            // nothing here catches.
-            int x = Convert.ToInt32(Console.ReadLine());
+            int x;
+            if (!int.TryParse(Console.ReadLine(), out x))
+            {
+                Console.WriteLine("Valor inválido: informe um número inteiro.");
+                return;
+            }
             if (num.IsArmstrong(x))
                 Console.WriteLine(string.Format("O número {0}, é um número de Armstrong", x));
             else
