@@ -52,7 +52,7 @@ namespace CSharp_Numeros_Armstrong
                 // c, d and u are the hundreds, tens and units digits; for 371, 3, 7 and 1.
                 c = i / 100;
                 d = (i - c * 100) / 10;
-                u = i - c * 100 - d * 10; ;
+                u = i - c * 100 - d * 10;
                 // Cubes are used for every i, so the one- and two-digit matches printed are only 1
                 // to 9.
                 soma = c * c * c + d * d * d + u * u * u;//expoente * expoente * expoente
